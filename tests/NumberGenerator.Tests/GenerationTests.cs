@@ -37,7 +37,8 @@ namespace NumberGenerator.Tests
         {
             using (WindowSession window = new WindowSession())
             {
-                window.Generate("1234", "10005", "0", "", true);
+                // The bound fields keep digits only, so "1234x" is four digits, not a parse error.
+                window.Generate("1234x", "10005", "0", "", true);
                 window.Generate("10000", "1000", "0", "", true);
                 window.Generate("10005", "10005", "0", "", true);
                 Assert.Equal(new[] { "String94: String93", "String94: String93", "String110: String109" }, window.Seen);
