@@ -42,7 +42,7 @@ namespace NumberGenerator.Tests
                 AppState.entryAuthenticated = true;
                 window.Generate("10000", "10003", "0", "P", true);
                 string file = Path.Combine(folder, "numbers.txt");
-                window.Answer(Press("Text file"), Enter(file, "Save"), Press("OK"));
+                window.Answer(Press("Text file"), Enter(Path.Combine(folder, "numbers"), "Save"), Press("OK"));
                 window.Click("cmdSave1");
                 Assert.Equal(new[] { "P10000", "P10001", "P10002", "P10003" }, File.ReadAllLines(file));
                 Assert.Equal("String114: String113", window.Seen.Last());
@@ -56,8 +56,9 @@ namespace NumberGenerator.Tests
             {
                 AppState.entryAuthenticated = true;
                 window.Generate("10000", "10002", "0", "07", true);
+                // The save dialog's filter adds the chosen format's extension.
                 string file = Path.Combine(folder, "contacts.csv");
-                window.Answer(Press("Contact file"), Enter(file, "Save"), Press("OK"));
+                window.Answer(Press("Contact file"), Enter(Path.Combine(folder, "contacts"), "Save"), Press("OK"));
                 window.Click("mnuSave");
                 Assert.Equal("'0710000\r\n'0710001\r\n'0710002\r\n", File.ReadAllText(file));
             }
