@@ -14,8 +14,8 @@ namespace App.NumberGenerator
 
         /// <summary>
         /// Posts data as JSON and returns the reply's body. Where the server can't be reached or
-        /// answers with an error, returns the error's text instead, so that callers on a worker
-        /// thread never see an exception and never an empty answer.
+        /// answers with an error, returns the error's text instead (never empty), so that callers
+        /// on a worker thread never see an exception.
         /// </summary>
         public static string PostJSON(string url, object data)
         {
