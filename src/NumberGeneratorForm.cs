@@ -69,8 +69,8 @@ namespace App.NumberGenerator
             if (MessageBox.Show(StringTable.GetString91(), StringTable.GetString92(), MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
                 // While a worker runs, the close is refused and cancellation is flagged. The
-                // generating method calls Close again once its loop ends.
-                if (bw.IsBusy || bw1.IsBusy)
+                // generating or saving method calls Close again once its worker ends.
+                if (bw.IsBusy || bw1.IsBusy || bw2.IsBusy)
                 {
                     AppState.cancelWork = true;
                     AppState.exiting = true;
@@ -278,23 +278,32 @@ namespace App.NumberGenerator
             else
             {
                 getDigits();
+                ulong remainderLimit = (ulong)Math.Pow(10, finishPrefix.Length - 7);
                 current = 0;
                 while (current < nums && !AppState.cancelWork)
                 {
-                    firstPart = rand.Next(startRangeInt, endRangeInt).ToString();
-                    secondPart = rand.Next(startRangeRem, endRangeRem).ToString();
-                    // Left-pads the second part with GetString99 until its length matches
-                    // remainderText, so the digit count of the joined number is kept. When
-                    // remainderText is null, no padding is done.
-                    while (remainderText != null && secondPart.Length < remainderText.Length)
+                    // The leading part runs from the start's to the finish's leading digits, and the
+                    // remainder over every value of the finish's remainder width.
+                    firstPart = rand.Next((int)(randomStart / remainderLimit), endRangeInt + 1).ToString();
+                    secondPart = rand.Next(0, (int)remainderLimit).ToString();
+                    // Left-pads the second part with GetString99 to the finish's remainder width,
+                    // so the digit count of the joined number is kept.
+                    while (secondPart.Length < finishPrefix.Length - 7)
                         secondPart = StringTable.GetString99() + secondPart;
                     // The two parts are joined as text. For example, "7123456" and "0042" give
                     // 71234560042.
                     randomNumber = ulong.Parse(firstPart + secondPart);
-                    generatedNumbers.Add(randomNumber);
-                    if (generatedCounter < 100000)
-                        lstGenerated.Invoke(new MethodInvoker(generate_RandomSplit));
-                    generatedCounter++;
+                    // A number outside the range, or drawn before, is drawn again as on the short
+                    // path.
+                    if (randomNumber < randomStart || randomNumber >= randomFinish || generatedNumbers.Contains(randomNumber))
+                        current--;
+                    else
+                    {
+                        generatedNumbers.Add(randomNumber);
+                        if (generatedCounter < 100000)
+                            lstGenerated.Invoke(new MethodInvoker(generate_RandomSplit));
+                        generatedCounter++;
+                    }
                     current++;
                 }
             }
@@ -415,7 +424,7 @@ namespace App.NumberGenerator
             {
                 startRangeInt = int.Parse(startPrefix);
                 // If the start's leading part is larger than the end's, one digit is moved into
-                // the remainder so the first draw range stays ordered.
+                // the remainder so the leading parts stay ordered.
                 if (startRangeInt > endRangeInt)
                     suffixLength = startPrefix.Length - 1;
                 else
@@ -659,6 +668,9 @@ namespace App.NumberGenerator
                         {
                             AppState.fileRunning = false;
                             saveFileName = "";
+                            AppState.cancelWork = false;
+                            if (AppState.exiting)
+                                Close();
                         }
                     }
                     else

@@ -67,6 +67,21 @@ namespace NumberGenerator.Tests
                 window.Generate("10000000000", "99999999999", "25", "", false);
                 Assert.Equal(25, window.Listed.Length);
                 Assert.All(window.Listed, n => Assert.InRange(ulong.Parse(n), 10000000000UL, 99999999999UL));
+
+                // The start's remainder (9000) above the finish's (1000), and a short start with a
+                // finish whose remainder starts with 0, still give numbers in the range.
+                window.Answer(Press("No"));
+                window.Generate("10000009000", "20000001000", "25", "", false);
+                Assert.Equal(25, window.Listed.Length);
+                Assert.All(window.Listed, n => Assert.InRange(ulong.Parse(n), 10000009000UL, 20000000999UL));
+                window.Answer(Press("No"));
+                window.Generate("1000000", "20000000999", "300", "", false);
+                Assert.All(window.Listed, n => Assert.InRange(ulong.Parse(n), 1000000UL, 20000000998UL));
+
+                // As many numbers as the range holds: each one once.
+                window.Answer(Press("No"));
+                window.Generate("10000000000", "10000000030", "30", "", false);
+                Assert.Equal(Enumerable.Range(0, 30).Select(n => (10000000000UL + (ulong)n).ToString()), window.Listed.OrderBy(n => n));
             }
         }
 

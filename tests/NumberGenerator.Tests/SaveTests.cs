@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using App.NumberGenerator;
 using Xunit;
 using static NumberGenerator.Tests.WindowSession;
@@ -79,6 +81,34 @@ namespace NumberGenerator.Tests
                 Assert.Equal(64000, rows.Length);
                 Assert.Equal("10000,10001,", rows[0]);
                 Assert.Equal("137998,137999,", rows[63999]);
+            }
+        }
+
+        [Fact]
+        public void ClosingDuringASaveWaitsForTheFileThenAsksAgain()
+        {
+            using (WindowSession window = new WindowSession())
+            {
+                AppState.entryAuthenticated = true;
+                window.Field<List<ulong>>("generatedNumbers").AddRange(Enumerable.Range(10000, 2000000).Select(n => (ulong)n));
+                string file = Path.Combine(folder, "closed.txt");
+                // The user closes the window while the file is written, and says OK to exiting.
+                Timer close = new Timer { Interval = 10 };
+                close.Tick += (s, e) =>
+                {
+                    if (window.Field<BackgroundWorker>("bw2").IsBusy)
+                    {
+                        close.Stop();
+                        window.Form.Close();
+                    }
+                };
+                close.Start();
+                window.Answer(Press("Text file"), Enter(file, "Save"), Press("OK"), Press("OK"), Press("Cancel"));
+                window.Click("cmdSave1");
+                close.Dispose();
+                Assert.Equal(2000000, File.ReadAllLines(file).Length);
+                Assert.Equal(new[] { "String92: String91", "String92: String91" }, window.Seen.Where(s => s.StartsWith("String92")));
+                Assert.False(AppState.cancelWork);
             }
         }
 
