@@ -29,11 +29,11 @@ namespace App.NumberGenerator
         {
             this.components = new System.ComponentModel.Container();
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(NumberGeneratorForm));
-            this.cmdClose = new System.Windows.Forms.Button();
+            this.cmdGenerate = new System.Windows.Forms.Button();
             this.pnlGenerating = new System.Windows.Forms.Panel();
             this.lblGenerated = new System.Windows.Forms.Label();
             this.Label23 = new System.Windows.Forms.Label();
-            this.cmdGenerate = new System.Windows.Forms.Button();
+            this.cmdCancel = new System.Windows.Forms.Button();
             this.lstGenerated = new System.Windows.Forms.ListBox();
             this.lblGenerated1 = new System.Windows.Forms.Label();
             this.Label24 = new System.Windows.Forms.Label();
@@ -44,26 +44,26 @@ namespace App.NumberGenerator
             this.Label2 = new System.Windows.Forms.Label();
             this.lblStart = new System.Windows.Forms.Label();
             this.bw1 = new System.ComponentModel.BackgroundWorker();
-            this.rdoPrefix = new System.Windows.Forms.RadioButton();
+            this.rdoRandom = new System.Windows.Forms.RadioButton();
             this.rdoRange = new System.Windows.Forms.RadioButton();
             this.MenuStrip1 = new System.Windows.Forms.MenuStrip();
             this.mnuEdit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSave = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuClear = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPreferences = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuAbout = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuProgramAbout = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGenerate = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuClearList = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuLegal = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuWebsite = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRegister = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.nudStart = new NumberTextBox();
             this.nudFinish = new NumberTextBox();
-            this.nudPrefix = new NumberTextBox();
+            this.nudCount = new NumberTextBox();
             this.Label4 = new System.Windows.Forms.Label();
             this.Label3 = new System.Windows.Forms.Label();
             this.ToolTip2 = new System.Windows.Forms.ToolTip(this.components);
-            this.cmdOpen = new System.Windows.Forms.Button();
+            this.cmdClearList1 = new System.Windows.Forms.Button();
             this.lblGenConfig = new System.Windows.Forms.Label();
             this.lblGenNum = new System.Windows.Forms.Label();
             this.lblGenInfoRng = new System.Windows.Forms.Label();
@@ -93,20 +93,20 @@ namespace App.NumberGenerator
             this.TableLayoutPanel9.SuspendLayout();
             this.SuspendLayout();
             //
-            //cmdClose
+            //cmdGenerate
             //
-            this.cmdClose.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.cmdClose.Font = new System.Drawing.Font(StringTable.GetString84(), 12.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmdClose.ForeColor = System.Drawing.Color.DarkRed;
-            this.cmdClose.Location = new System.Drawing.Point(2, 2);
-            this.cmdClose.Margin = new System.Windows.Forms.Padding(2);
-            this.cmdClose.Name = StringTable.GetString134();
-            this.cmdClose.Size = new System.Drawing.Size(134, 40);
-            this.cmdClose.TabIndex = 5;
-            this.cmdClose.Text = StringTable.GetString135();
-            this.ToolTip2.SetToolTip(this.cmdClose, StringTable.GetString136());
-            this.cmdClose.UseVisualStyleBackColor = true;
-            this.cmdClose.Click += new System.EventHandler(this.cmdGenerate_Click);
+            this.cmdGenerate.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cmdGenerate.Font = new System.Drawing.Font(StringTable.GetString84(), 12.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdGenerate.ForeColor = System.Drawing.Color.DarkRed;
+            this.cmdGenerate.Location = new System.Drawing.Point(2, 2);
+            this.cmdGenerate.Margin = new System.Windows.Forms.Padding(2);
+            this.cmdGenerate.Name = StringTable.GetString134();
+            this.cmdGenerate.Size = new System.Drawing.Size(134, 40);
+            this.cmdGenerate.TabIndex = 5;
+            this.cmdGenerate.Text = StringTable.GetString135();
+            this.ToolTip2.SetToolTip(this.cmdGenerate, StringTable.GetString136());
+            this.cmdGenerate.UseVisualStyleBackColor = true;
+            this.cmdGenerate.Click += new System.EventHandler(this.cmdGenerate_Click);
             //
             //pnlGenerating
             //
@@ -114,7 +114,7 @@ namespace App.NumberGenerator
             this.pnlGenerating.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pnlGenerating.Controls.Add(this.lblGenerated);
             this.pnlGenerating.Controls.Add(this.Label23);
-            this.pnlGenerating.Controls.Add(this.cmdGenerate);
+            this.pnlGenerating.Controls.Add(this.cmdCancel);
             this.pnlGenerating.Location = new System.Drawing.Point(133, 329);
             this.pnlGenerating.Name = StringTable.GetString137();
             this.pnlGenerating.Size = new System.Drawing.Size(246, 57);
@@ -140,17 +140,17 @@ namespace App.NumberGenerator
             this.Label23.Size = new System.Drawing.Size(156, 19);
             this.Label23.TabIndex = 11;
             //
-            //cmdGenerate
+            //cmdCancel
             //
-            this.cmdGenerate.Font = new System.Drawing.Font(StringTable.GetString138(), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmdGenerate.Location = new System.Drawing.Point(159, 9);
-            this.cmdGenerate.Name = StringTable.GetString142();
-            this.cmdGenerate.Size = new System.Drawing.Size(76, 34);
-            this.cmdGenerate.TabIndex = 9;
-            this.cmdGenerate.Text = StringTable.GetString143();
-            this.cmdGenerate.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.cmdGenerate.UseVisualStyleBackColor = true;
-            this.cmdGenerate.Click += new System.EventHandler(this.cmdCancel_Click);
+            this.cmdCancel.Font = new System.Drawing.Font(StringTable.GetString138(), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdCancel.Location = new System.Drawing.Point(159, 9);
+            this.cmdCancel.Name = StringTable.GetString142();
+            this.cmdCancel.Size = new System.Drawing.Size(76, 34);
+            this.cmdCancel.TabIndex = 9;
+            this.cmdCancel.Text = StringTable.GetString143();
+            this.cmdCancel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.cmdCancel.UseVisualStyleBackColor = true;
+            this.cmdCancel.Click += new System.EventHandler(this.cmdCancel_Click);
             //
             //lstGenerated
             //
@@ -261,20 +261,20 @@ namespace App.NumberGenerator
             //
             this.bw1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bw1_DoWork);
             //
-            //rdoPrefix
+            //rdoRandom
             //
-            this.rdoPrefix.AutoSize = true;
-            this.rdoPrefix.BackColor = System.Drawing.Color.Transparent;
-            this.rdoPrefix.Checked = true;
-            this.rdoPrefix.Font = new System.Drawing.Font(StringTable.GetString146(), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.rdoPrefix.Location = new System.Drawing.Point(104, 4);
-            this.rdoPrefix.Name = StringTable.GetString159();
-            this.rdoPrefix.Size = new System.Drawing.Size(69, 20);
-            this.rdoPrefix.TabIndex = 1;
-            this.rdoPrefix.TabStop = true;
-            this.rdoPrefix.Text = StringTable.GetString160();
-            this.rdoPrefix.UseVisualStyleBackColor = false;
-            this.rdoPrefix.CheckedChanged += new System.EventHandler(this.option_CheckedChanged);
+            this.rdoRandom.AutoSize = true;
+            this.rdoRandom.BackColor = System.Drawing.Color.Transparent;
+            this.rdoRandom.Checked = true;
+            this.rdoRandom.Font = new System.Drawing.Font(StringTable.GetString146(), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdoRandom.Location = new System.Drawing.Point(104, 4);
+            this.rdoRandom.Name = StringTable.GetString159();
+            this.rdoRandom.Size = new System.Drawing.Size(69, 20);
+            this.rdoRandom.TabIndex = 1;
+            this.rdoRandom.TabStop = true;
+            this.rdoRandom.Text = StringTable.GetString160();
+            this.rdoRandom.UseVisualStyleBackColor = false;
+            this.rdoRandom.CheckedChanged += new System.EventHandler(this.option_CheckedChanged);
             //
             //rdoRange
             //
@@ -308,7 +308,7 @@ namespace App.NumberGenerator
             //
             this.mnuEdit.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuSave,
-            this.mnuClear});
+            this.mnuExit});
             this.mnuEdit.Name = StringTable.GetString164();
             this.mnuEdit.Size = new System.Drawing.Size(39, 18);
             this.mnuEdit.Text = StringTable.GetString165();
@@ -320,35 +320,35 @@ namespace App.NumberGenerator
             this.mnuSave.Text = StringTable.GetString167();
             this.mnuSave.Click += new System.EventHandler(this.cmdSave_Click);
             //
-            //mnuClear
+            //mnuExit
             //
-            this.mnuClear.Name = StringTable.GetString168();
-            this.mnuClear.Size = new System.Drawing.Size(101, 22);
-            this.mnuClear.Text = StringTable.GetString169();
-            this.mnuClear.Click += new System.EventHandler(this.cmdExit_Click);
+            this.mnuExit.Name = StringTable.GetString168();
+            this.mnuExit.Size = new System.Drawing.Size(101, 22);
+            this.mnuExit.Text = StringTable.GetString169();
+            this.mnuExit.Click += new System.EventHandler(this.cmdExit_Click);
             //
             //mnuPreferences
             //
             this.mnuPreferences.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuAbout,
-            this.mnuProgramAbout});
+            this.mnuGenerate,
+            this.mnuClearList});
             this.mnuPreferences.Name = StringTable.GetString170();
             this.mnuPreferences.Size = new System.Drawing.Size(48, 18);
             this.mnuPreferences.Text = StringTable.GetString171();
             //
-            //mnuAbout
+            //mnuGenerate
             //
-            this.mnuAbout.Name = StringTable.GetString172();
-            this.mnuAbout.Size = new System.Drawing.Size(176, 22);
-            this.mnuAbout.Text = StringTable.GetString173();
-            this.mnuAbout.Click += new System.EventHandler(this.mnuAbout_Click);
+            this.mnuGenerate.Name = StringTable.GetString172();
+            this.mnuGenerate.Size = new System.Drawing.Size(176, 22);
+            this.mnuGenerate.Text = StringTable.GetString173();
+            this.mnuGenerate.Click += new System.EventHandler(this.mnuGenerate_Click);
             //
-            //mnuProgramAbout
+            //mnuClearList
             //
-            this.mnuProgramAbout.Name = StringTable.GetString174();
-            this.mnuProgramAbout.Size = new System.Drawing.Size(176, 22);
-            this.mnuProgramAbout.Text = StringTable.GetString175();
-            this.mnuProgramAbout.Click += new System.EventHandler(this.cmdClearList_Click);
+            this.mnuClearList.Name = StringTable.GetString174();
+            this.mnuClearList.Size = new System.Drawing.Size(176, 22);
+            this.mnuClearList.Text = StringTable.GetString175();
+            this.mnuClearList.Click += new System.EventHandler(this.cmdClearList_Click);
             //
             //mnuLegal
             //
@@ -407,18 +407,18 @@ namespace App.NumberGenerator
             this.nudFinish.Text = StringTable.GetString99();
             this.ToolTip1.SetToolTip(this.nudFinish, StringTable.GetString183());
             //
-            //nudPrefix
+            //nudCount
             //
-            this.nudPrefix.BackColor = System.Drawing.Color.White;
-            this.nudPrefix.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.nudPrefix.Font = new System.Drawing.Font(StringTable.GetString84(), 9.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.nudPrefix.Location = new System.Drawing.Point(325, 32);
-            this.nudPrefix.MaxLength = 7;
-            this.nudPrefix.Name = StringTable.GetString185();
-            this.nudPrefix.Size = new System.Drawing.Size(231, 22);
-            this.nudPrefix.TabIndex = 4;
-            this.nudPrefix.Text = StringTable.GetString99();
-            this.ToolTip1.SetToolTip(this.nudPrefix, StringTable.GetString186());
+            this.nudCount.BackColor = System.Drawing.Color.White;
+            this.nudCount.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nudCount.Font = new System.Drawing.Font(StringTable.GetString84(), 9.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nudCount.Location = new System.Drawing.Point(325, 32);
+            this.nudCount.MaxLength = 7;
+            this.nudCount.Name = StringTable.GetString185();
+            this.nudCount.Size = new System.Drawing.Size(231, 22);
+            this.nudCount.TabIndex = 4;
+            this.nudCount.Text = StringTable.GetString99();
+            this.ToolTip1.SetToolTip(this.nudCount, StringTable.GetString186());
             //
             //Label4
             //
@@ -440,20 +440,20 @@ namespace App.NumberGenerator
             this.ToolTip2.SetToolTip(this.Label3, StringTable.GetString187());
             this.Label3.Click += new System.EventHandler(this.lblMinimize_Click);
             //
-            //cmdOpen
+            //cmdClearList1
             //
-            this.cmdOpen.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.cmdOpen.Font = new System.Drawing.Font(StringTable.GetString84(), 9.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmdOpen.ForeColor = System.Drawing.Color.DarkGreen;
-            this.cmdOpen.Location = new System.Drawing.Point(140, 2);
-            this.cmdOpen.Margin = new System.Windows.Forms.Padding(2);
-            this.cmdOpen.Name = StringTable.GetString188();
-            this.cmdOpen.Size = new System.Drawing.Size(134, 40);
-            this.cmdOpen.TabIndex = 6;
-            this.cmdOpen.Text = StringTable.GetString189();
-            this.ToolTip2.SetToolTip(this.cmdOpen, StringTable.GetString189());
-            this.cmdOpen.UseVisualStyleBackColor = true;
-            this.cmdOpen.Click += new System.EventHandler(this.cmdClearList1_Click);
+            this.cmdClearList1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cmdClearList1.Font = new System.Drawing.Font(StringTable.GetString84(), 9.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdClearList1.ForeColor = System.Drawing.Color.DarkGreen;
+            this.cmdClearList1.Location = new System.Drawing.Point(140, 2);
+            this.cmdClearList1.Margin = new System.Windows.Forms.Padding(2);
+            this.cmdClearList1.Name = StringTable.GetString188();
+            this.cmdClearList1.Size = new System.Drawing.Size(134, 40);
+            this.cmdClearList1.TabIndex = 6;
+            this.cmdClearList1.Text = StringTable.GetString189();
+            this.ToolTip2.SetToolTip(this.cmdClearList1, StringTable.GetString189());
+            this.cmdClearList1.UseVisualStyleBackColor = true;
+            this.cmdClearList1.Click += new System.EventHandler(this.cmdClearList1_Click);
             //
             //lblGenConfig
             //
@@ -589,7 +589,7 @@ namespace App.NumberGenerator
             //Panel2
             //
             this.Panel2.Controls.Add(this.rdoRange);
-            this.Panel2.Controls.Add(this.rdoPrefix);
+            this.Panel2.Controls.Add(this.rdoRandom);
             this.Panel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Panel2.Location = new System.Drawing.Point(4, 53);
             this.Panel2.Name = StringTable.GetString204();
@@ -631,8 +631,8 @@ namespace App.NumberGenerator
             this.TableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25.0f));
             this.TableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25.0f));
             this.TableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25.0f));
-            this.TableLayoutPanel6.Controls.Add(this.cmdClose, 0, 0);
-            this.TableLayoutPanel6.Controls.Add(this.cmdOpen, 1, 0);
+            this.TableLayoutPanel6.Controls.Add(this.cmdGenerate, 0, 0);
+            this.TableLayoutPanel6.Controls.Add(this.cmdClearList1, 1, 0);
             this.TableLayoutPanel6.Controls.Add(this.cmdSave1, 2, 0);
             this.TableLayoutPanel6.Controls.Add(this.cmdExit1, 3, 0);
             this.TableLayoutPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -665,7 +665,7 @@ namespace App.NumberGenerator
             this.TableLayoutPanel9.Controls.Add(this.nudFinish, 3, 0);
             this.TableLayoutPanel9.Controls.Add(this.Label2, 0, 0);
             this.TableLayoutPanel9.Controls.Add(this.lblStart, 0, 1);
-            this.TableLayoutPanel9.Controls.Add(this.nudPrefix, 3, 1);
+            this.TableLayoutPanel9.Controls.Add(this.nudCount, 3, 1);
             this.TableLayoutPanel9.Controls.Add(this.lblGenNum, 2, 0);
             this.TableLayoutPanel9.Dock = System.Windows.Forms.DockStyle.Fill;
             this.TableLayoutPanel9.Location = new System.Drawing.Point(4, 115);
@@ -805,7 +805,7 @@ namespace App.NumberGenerator
         private System.Windows.Forms.Panel Panel5;
         private System.Windows.Forms.TableLayoutPanel TableLayoutPanel6;
         private System.Windows.Forms.TableLayoutPanel TableLayoutPanel9;
-        private System.Windows.Forms.Button cmdClose;
+        private System.Windows.Forms.Button cmdGenerate;
         private System.Windows.Forms.Panel pnlGenerating;
         private System.Windows.Forms.Button cmdSave1;
         private System.Windows.Forms.Button cmdExit1;
@@ -814,7 +814,7 @@ namespace App.NumberGenerator
         private System.Windows.Forms.Label lblGenerated1;
         private System.Windows.Forms.Label Label24;
         private System.Windows.Forms.Label Label23;
-        private System.Windows.Forms.Button cmdGenerate;
+        private System.Windows.Forms.Button cmdCancel;
         private System.Windows.Forms.ListBox lstGenerated;
         private System.ComponentModel.BackgroundWorker bw;
         private System.Windows.Forms.SaveFileDialog sfd;
@@ -824,24 +824,24 @@ namespace App.NumberGenerator
         private System.Windows.Forms.MenuStrip MenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mnuEdit;
         private System.Windows.Forms.ToolStripMenuItem mnuSave;
-        private System.Windows.Forms.ToolStripMenuItem mnuClear;
+        private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mnuPreferences;
-        private System.Windows.Forms.ToolStripMenuItem mnuAbout;
-        private System.Windows.Forms.ToolStripMenuItem mnuProgramAbout;
+        private System.Windows.Forms.ToolStripMenuItem mnuGenerate;
+        private System.Windows.Forms.ToolStripMenuItem mnuClearList;
         private System.Windows.Forms.ToolStripMenuItem mnuLegal;
         private System.Windows.Forms.ToolStripMenuItem mnuWebsite;
         private System.Windows.Forms.ToolStripMenuItem mnuRegister;
         private System.Windows.Forms.Panel Panel2;
         private System.Windows.Forms.RadioButton rdoRange;
-        private System.Windows.Forms.RadioButton rdoPrefix;
+        private System.Windows.Forms.RadioButton rdoRandom;
         private NumberTextBox nudStart;
         private NumberTextBox nudFinish;
-        private NumberTextBox nudPrefix;
+        private NumberTextBox nudCount;
         private System.Windows.Forms.Label Label4;
         private System.Windows.Forms.Label Label3;
         private System.Windows.Forms.Label lblStart;
         private System.Windows.Forms.ToolTip ToolTip2;
-        private System.Windows.Forms.Button cmdOpen;
+        private System.Windows.Forms.Button cmdClearList1;
         private System.Windows.Forms.Label lblGenConfig;
         private System.Windows.Forms.Label lblGenNum;
         private System.Windows.Forms.Label lblGenInfoRng;

@@ -323,19 +323,19 @@ namespace App.NumberGenerator
                 MessageBox.Show(StringTable.GetString93(), StringTable.GetString94(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 nudFinish.Focus();
             }
-            else if (nudPrefix.Text == string.Empty)
+            else if (nudCount.Text == string.Empty)
             {
                 MessageBox.Show(StringTable.GetString100(), StringTable.GetString101(), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                nudPrefix.Focus();
+                nudCount.Focus();
             }
             else
             {
-                // nudPrefix holds at most seven characters, so nums is at most 9,999,999.
-                nums = ulong.Parse(nudPrefix.Text);
+                // nudCount holds at most seven characters, so nums is at most 9,999,999.
+                nums = ulong.Parse(nudCount.Text);
                 if (nums == (ulong)0)
                 {
                     MessageBox.Show(StringTable.GetString102(), StringTable.GetString94(), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    nudPrefix.Focus();
+                    nudCount.Focus();
                 }
                 else
                 {
@@ -351,7 +351,7 @@ namespace App.NumberGenerator
                     if ((randomFinish - randomStart) < nums)
                     {
                         MessageBox.Show(StringTable.GetString103(), StringTable.GetString94(), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        nudPrefix.Focus();
+                        nudCount.Focus();
                     }
                     else
                     {
@@ -698,13 +698,13 @@ namespace App.NumberGenerator
 
 
         #region === Event Handlers: Generation selector controls ===
-        private void mnuAbout_Click(object sender, EventArgs e)
+        private void mnuGenerate_Click(object sender, EventArgs e)
         {
             if (!AppState.fileRunning)
             {
                 if (rdoRange.Checked)
                     cmdGenerate_byRange();
-                else if (rdoPrefix.Checked)
+                else if (rdoRandom.Checked)
                     generateNumbers();
             }
             else
@@ -715,8 +715,8 @@ namespace App.NumberGenerator
 
         private void option_CheckedChanged(object sender, System.EventArgs e)
         {
-            lblStart.Visible = rdoPrefix.Checked;
-            nudPrefix.Visible = rdoPrefix.Checked;
+            lblStart.Visible = rdoRandom.Checked;
+            nudCount.Visible = rdoRandom.Checked;
         }
 
         /// <summary>
@@ -729,7 +729,7 @@ namespace App.NumberGenerator
                 prefix = txtPrefix.Text;
                 if (rdoRange.Checked)
                     cmdGenerate_byRange();
-                else if (rdoPrefix.Checked)
+                else if (rdoRandom.Checked)
                     generateNumbers();
             }
             else

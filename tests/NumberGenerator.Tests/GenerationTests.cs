@@ -20,13 +20,13 @@ namespace NumberGenerator.Tests
                 // The menu entry generates too; the list is replaced once the user says No to saving it.
                 window.Type("nudFinish", "10002");
                 window.Answer(Press("No"));
-                window.Click("mnuAbout");
+                window.Click("mnuGenerate");
                 Assert.Equal(new[] { "A-10000", "A-10001", "A-10002" }, window.Listed);
 
                 // Cancel keeps the list.
                 window.Type("nudFinish", "10009");
                 window.Answer(Press("Cancel"));
-                window.Click("cmdClose");
+                window.Click("cmdGenerate");
                 Assert.Equal(3, window.Listed.Length);
                 Assert.Equal(new[] { "String96: String95", "String96: String95" }, window.Seen);
             }
@@ -108,7 +108,7 @@ namespace NumberGenerator.Tests
                 cancel.Tick += (s, e) =>
                 {
                     cancel.Stop();
-                    window.Click("cmdGenerate");
+                    window.Click("cmdCancel");
                 };
                 window.Answer(d =>
                 {

@@ -100,12 +100,12 @@ namespace NumberGenerator.Tests
 
         public void Generate(string start, string finish, string count, string prefix, bool range)
         {
-            Field<RadioButton>(range ? "rdoRange" : "rdoPrefix").Checked = true;
+            Field<RadioButton>(range ? "rdoRange" : "rdoRandom").Checked = true;
             Type("nudStart", start);
             Type("nudFinish", finish);
-            Type("nudPrefix", count);
+            Type("nudCount", count);
             Type("txtPrefix", prefix);
-            Click("cmdClose");
+            Click("cmdGenerate");
         }
 
         public static void PumpUntil(Func<bool> done)

@@ -17,12 +17,12 @@ namespace NumberGenerator.Tests
         {
             using (WindowSession window = new WindowSession())
             {
-                window.Click("cmdOpen");
+                window.Click("cmdClearList1");
                 window.Generate("10000", "10003", "0", "", true);
                 window.Answer(Press("No"), Press("Yes"));
-                window.Click("cmdOpen");
+                window.Click("cmdClearList1");
                 Assert.Equal(4, window.Listed.Length);
-                window.Click("mnuProgramAbout");
+                window.Click("mnuClearList");
                 Assert.Empty(window.Listed);
                 Assert.Empty(window.Field<System.Collections.Generic.List<ulong>>("generatedNumbers"));
                 Assert.Equal("0", window.Field<Label>("lblGenerated1").Text);
@@ -51,7 +51,7 @@ namespace NumberGenerator.Tests
             {
                 window.Answer(Press("No"), Press("Yes"), Press("Cancel"));
                 window.Click("cmdExit1");
-                window.Click("mnuClear");
+                window.Click("mnuExit");
                 Assert.True(window.Form.Visible);
                 Assert.Equal(new[] { "String106: String105", "String106: String105", "String92: String91" }, window.Seen);
             }
