@@ -25,8 +25,8 @@ namespace App.NumberGenerator
         private string prefix = string.Empty;
         private UInt64 start = 0;
         private UInt64 finish = 0;
-        private string startPrefix = string.Empty;
-        private string finishPrefix = string.Empty;
+        private string startDigits = string.Empty;
+        private string finishDigits = string.Empty;
         private UInt64 nums = 0;
         private UInt64 randomStart;
         private UInt64 randomFinish;
@@ -243,7 +243,7 @@ namespace App.NumberGenerator
             // Up to seven digits fit an int directly (9,999,999 is at most the seven-digit
             // maximum). Longer bounds are split by getDigits into a leading seven-digit part and a
             // remainder, drawn separately.
-            if (finishPrefix.Length <= 7)
+            if (finishDigits.Length <= 7)
             {
                 startRangeInt = (int)randomStart;
                 endRangeInt = (int)randomFinish;
@@ -278,7 +278,7 @@ namespace App.NumberGenerator
             else
             {
                 getDigits();
-                ulong remainderLimit = (ulong)Math.Pow(10, finishPrefix.Length - 7);
+                ulong remainderLimit = (ulong)Math.Pow(10, finishDigits.Length - 7);
                 current = 0;
                 while (current < nums && !AppState.cancelWork)
                 {
@@ -288,7 +288,7 @@ namespace App.NumberGenerator
                     secondPart = rand.Next(0, (int)remainderLimit).ToString();
                     // Left-pads the second part with GetString99 to the finish's remainder width,
                     // so the digit count of the joined number is kept.
-                    while (secondPart.Length < finishPrefix.Length - 7)
+                    while (secondPart.Length < finishDigits.Length - 7)
                         secondPart = StringTable.GetString99() + secondPart;
                     // The two parts are joined as text. For example, "7123456" and "0042" give
                     // 71234560042.
@@ -311,8 +311,8 @@ namespace App.NumberGenerator
 
         private void generateNumbers()
         {
-            finishPrefix = string.Empty;
-            startPrefix = string.Empty;
+            finishDigits = string.Empty;
+            startDigits = string.Empty;
             if (nudStart.Text.Length < 5)
             {
                 MessageBox.Show(StringTable.GetString93(), StringTable.GetString94(), MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -342,8 +342,8 @@ namespace App.NumberGenerator
                     randomStart = ulong.Parse(nudStart.Text);
                     randomFinish = ulong.Parse(nudFinish.Text);
 
-                    startPrefix = randomStart.ToString();
-                    finishPrefix = randomFinish.ToString();
+                    startDigits = randomStart.ToString();
+                    finishDigits = randomFinish.ToString();
 
                     // This is unsigned subtraction. If finish is below start it wraps to a huge
                     // value, and the check below rejects the pair instead. Requiring nums ≤ finish
@@ -397,8 +397,8 @@ namespace App.NumberGenerator
         }
 
         /// <summary>
-        /// Splits finishPrefix and startPrefix into int-sized parts for the split path. Callers
-        /// reach this only when finishPrefix has more than seven digits, so Substring(7, 1) is in
+        /// Splits finishDigits and startDigits into int-sized parts for the split path. Callers
+        /// reach this only when finishDigits has more than seven digits, so Substring(7, 1) is in
         /// range.
         /// </summary>
         private void getDigits()
@@ -406,42 +406,42 @@ namespace App.NumberGenerator
             int suffixLength = 7;
             // Seven digits always fit an int. With MaxLength 12 the remainder has at most five
             // digits, or six with the leading "1" added below.
-            endRangeInt = int.Parse(finishPrefix.Substring(0, suffixLength));
+            endRangeInt = int.Parse(finishDigits.Substring(0, suffixLength));
             remainderText = null;
 
             // Example: a finish of 71234560890 gives endRangeInt 7123456. The remainder "0890"
             // starts with "0" and becomes "10890", so its leading digit survives int.Parse.
-            if ((finishPrefix.Substring(suffixLength, 1)) == "0")
+            if ((finishDigits.Substring(suffixLength, 1)) == "0")
             {
-                remainderText = "1" + finishPrefix.Substring(suffixLength);
+                remainderText = "1" + finishDigits.Substring(suffixLength);
                 endRangeRem = int.Parse(remainderText);
             }
             else
-                endRangeRem = int.Parse(finishPrefix.Substring(suffixLength));
+                endRangeRem = int.Parse(finishDigits.Substring(suffixLength));
             suffixLength = 0;
 
-            if (startPrefix.Length <= 7)
+            if (startDigits.Length <= 7)
             {
-                startRangeInt = int.Parse(startPrefix);
+                startRangeInt = int.Parse(startDigits);
                 // If the start's leading part is larger than the end's, one digit is moved into
                 // the remainder so the leading parts stay ordered.
                 if (startRangeInt > endRangeInt)
-                    suffixLength = startPrefix.Length - 1;
+                    suffixLength = startDigits.Length - 1;
                 else
-                    suffixLength = startPrefix.Length;
-                startRangeInt = int.Parse(startPrefix.Substring(0, suffixLength));
+                    suffixLength = startDigits.Length;
+                startRangeInt = int.Parse(startDigits.Substring(0, suffixLength));
 
-                if (suffixLength < startPrefix.Length)
+                if (suffixLength < startDigits.Length)
                 {
-                    if ((startPrefix.Substring(suffixLength, 1)) == "0")
+                    if ((startDigits.Substring(suffixLength, 1)) == "0")
                     {
-                        remainderText = startPrefix.Substring(suffixLength);
+                        remainderText = startDigits.Substring(suffixLength);
                         startRangeRem = int.Parse(remainderText);
                     }
                     else
                     {
                         remainderText = null;
-                        startRangeRem = int.Parse(startPrefix.Substring(suffixLength));
+                        startRangeRem = int.Parse(startDigits.Substring(suffixLength));
                     }
                 }
                 else
@@ -456,22 +456,22 @@ namespace App.NumberGenerator
                 // digits, or six if those exceed endRangeInt. At least one digit is always left
                 // for Substring below.
                 suffixLength = 7;
-                startRangeInt = int.Parse(startPrefix.Substring(0, suffixLength));
+                startRangeInt = int.Parse(startDigits.Substring(0, suffixLength));
                 if (startRangeInt > endRangeInt)
                 {
                     suffixLength = 6;
-                    startRangeInt = int.Parse(startPrefix.Substring(0, suffixLength));
+                    startRangeInt = int.Parse(startDigits.Substring(0, suffixLength));
                 }
 
-                if ((startPrefix.Substring(suffixLength, 1)) == "0")
+                if ((startDigits.Substring(suffixLength, 1)) == "0")
                 {
-                    remainderText = startPrefix.Substring(suffixLength);
+                    remainderText = startDigits.Substring(suffixLength);
                     startRangeRem = int.Parse(remainderText);
                 }
                 else
                 {
                     remainderText = null;
-                    startRangeRem = int.Parse(startPrefix.Substring(suffixLength));
+                    startRangeRem = int.Parse(startDigits.Substring(suffixLength));
                 }
 
 
