@@ -82,8 +82,7 @@ namespace App.NumberGenerator
                     {
                         // With no work pending, the process is ended at once. Any failure to do so
                         // is swallowed and the form stays open.
-                        Process thisProcess = Process.GetCurrentProcess();
-                        thisProcess.Kill();
+                        Process.GetCurrentProcess().Kill();
                     }
                     catch
                     {
@@ -332,7 +331,7 @@ namespace App.NumberGenerator
             {
                 // nudCount holds at most seven characters, so nums is at most 9,999,999.
                 nums = ulong.Parse(nudCount.Text);
-                if (nums == (ulong)0)
+                if (nums == 0)
                 {
                     MessageBox.Show(StringTable.GetString102(), StringTable.GetString94(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     nudCount.Focus();
@@ -763,8 +762,7 @@ namespace App.NumberGenerator
             {
                 if (lstGenerated.Items.Count > 0)
                 {
-                    DialogResult dr = MessageBox.Show(StringTable.GetString128(), StringTable.GetString129(), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                    if (dr == DialogResult.Yes)
+                    if (MessageBox.Show(StringTable.GetString128(), StringTable.GetString129(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         cmdClear_Click();
                 }
                 else
@@ -781,8 +779,7 @@ namespace App.NumberGenerator
             {
                 if (lstGenerated.Items.Count > 0)
                 {
-                    DialogResult dr = MessageBox.Show(StringTable.GetString128(), StringTable.GetString129(), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                    if (dr == DialogResult.Yes)
+                    if (MessageBox.Show(StringTable.GetString128(), StringTable.GetString129(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         cmdClear_Click();
                 }
                 else
